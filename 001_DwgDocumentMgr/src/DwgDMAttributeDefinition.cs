@@ -1,0 +1,22 @@
+using mgds;
+
+namespace DwgDocumentMgr
+{
+    internal class DwgDMAttributeDefinition : 
+        DwgDMText, 
+        IDwgDMAttributeDefinition
+    {
+        #region IDwgDMAttributeDefinition Members
+
+        /// <summary>
+        /// Alias of Text: reading or writing Value reads or writes Text.
+        /// </summary>
+        public virtual string Value
+        {
+            get { return this.Text; }
+            set { this.Text = value; }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+
+namespace DwgDocumentMgr
+{
+	internal class DwgDMLayoutDictionary : DwgDMDictionary, IDwgDMLayoutDictionary
+	{
+		/// <summary>
+		/// Returns the first layout in element order that is flagged as model or named "Model";
+		/// null if none or empty.
+		/// </summary>
+		public virtual IDwgDMLayout ModelLayout
+		{
+			get
+			{
+				IDwgDMObject[] elements = this.Elements;
+				for (int i = 0; i < elements.Length; i++)
+				{
+					// Elements that are not layouts are skipped.
+					IDwgDMLayout dwgDMLayout = elements[i] as IDwgDMLayout;
+					if (dwgDMLayout != null)
+					{
+						if (dwgDMLayout.IsModelLayout)
+						{
+							return dwgDMLayout;
+						}
+						string text = "Model";
+						if (dwgDMLayout.Name == text)
+						{
+							return dwgDMLayout;
+						}
+					}
+				}
+				GC.KeepAlive(this);
+				return null;
+			}
+		}
+	}
+}

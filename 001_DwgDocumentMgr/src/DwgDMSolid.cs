@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+
+namespace DwgDocumentMgr
+{
+	internal partial class DwgDMSolid : DwgDMEntity, IDwgDMSolid
+	{
+		public override IDwgDMGrip[] GetGrips()
+		{
+			List<DwgDMGrip> val = new List<DwgDMGrip>();
+			// One grip per corner, indexes 0 through 3, in index order.
+			val.Add(new DwgDMGrip(GripType.Modify, this[0u]));
+			val.Add(new DwgDMGrip(GripType.Modify, this[1u]));
+			val.Add(new DwgDMGrip(GripType.Modify, this[2u]));
+			val.Add(new DwgDMGrip(GripType.Modify, this[3u]));
+			DwgDMGrip[] result = val.ToArray();
+			GC.KeepAlive(this);
+			return result;
+		}
+
+		public override IDwgDMPoint[] GetOsnapPoints(DwgDMOsnapMode osmode, IDwgDMPoint pickpoint, IDwgDMPoint lastpoint)
+		{
+			List<IDwgDMPoint> val = new List<IDwgDMPoint>();
+			// Only End mode adds a point; every other mode returns an empty array.
+			if (osmode == DwgDMOsnapMode.End)
+			{
+				List<IDwgDMPoint> list = new List<IDwgDMPoint>();
+				int num = 0;
+				// Collects corners 0, 1 and 2; the do-while runs exactly three times.
+				do
+				{
+					list.Add(this[(uint)num]);
+					num++;
+				}
+				while (num < 3);
+				// Exactly one point is added, built from the pick point and those corners.
+				val.Add(Module1.ria(pickpoint, list.ToArray()));
+			}
+			IDwgDMPoint[] result = val.ToArray();
+			GC.KeepAlive(this);
+			return result;
+		}
+	}
+}
