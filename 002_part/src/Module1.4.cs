@@ -1,4 +1,4 @@
-using PrizMetrik.GdtAnalysis;
+using MidaVex.GdtAnalysis;
 using System.Runtime.InteropServices;
 
 internal partial class Module1

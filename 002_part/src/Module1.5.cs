@@ -1,4 +1,4 @@
-using SolidWorks.ToleranceAnalysisMinMax;
+using std;
 using MidaVex.GdtAnalysis;
 using SwiftInterface;
 
@@ -1133,7 +1133,7 @@ internal partial class Module1
         // counterpart of whichever allocator produced the block.
         if (byteCount >= 4096uL)
         {
-            block = AllocateLargeBytes(byteCount);
+            block = AllocateAlignedBytes(byteCount);
         }
         else if (byteCount != 0uL)
         {
