@@ -12,8 +12,8 @@ namespace DwgDocumentMgr
     {
         #region Interface implementation
         /// <summary>
-        /// Modify grips built from the text position and both extension line points, returned in
-        /// the order added.
+        /// Modify grips built from the text position, both extension line points and the dimension
+        /// line point, returned in the order added.
         /// </summary>
         public override IDwgDMGrip[] GetGrips()
         {
@@ -21,7 +21,7 @@ namespace DwgDocumentMgr
             grips.Add(new DwgDMGrip(GripType.Modify, this.TextPosition));
             grips.Add(new DwgDMGrip(GripType.Modify, this.xLine1Point));
             grips.Add(new DwgDMGrip(GripType.Modify, this.xLine2Point));
-            grips.Add(new DwgDMGrip(GripType.Modify, this.TextPosition));
+            grips.Add(new DwgDMGrip(GripType.Modify, this.DimLinePoint));
 
             DwgDMGrip[] val = grips.ToArray();
             // Keeps this instance reachable while its points are read.

@@ -8,6 +8,12 @@ namespace DwgDocumentMgr
     {
         #region IDwgDMAttributeDefinition Members
 
+        public virtual string Tag { get; set; }
+
+        public virtual bool IsInvisible { get; set; }
+
+        public virtual bool IsConstant { get; set; }
+
         /// <summary>
         /// Alias of Text: reading or writing Value reads or writes Text.
         /// </summary>

@@ -1,9 +1,27 @@
 using System;
+using System.Linq;
 
 namespace DwgDocumentMgr
 {
 	internal class DwgDMLayoutDictionary : DwgDMDictionary, IDwgDMLayoutDictionary
 	{
+		public DwgDMLayoutDictionary(DwgDatabase db) : base(db)
+		{
+		}
+
+		/// <summary>
+		/// The layouts in element order; elements that are not layouts are skipped.
+		/// </summary>
+		public virtual IDwgDMLayout[] OrderedLayouts
+		{
+			get
+			{
+				IDwgDMLayout[] result = this.Elements.OfType<IDwgDMLayout>().ToArray();
+				GC.KeepAlive(this);
+				return result;
+			}
+		}
+
 		/// <summary>
 		/// Returns the first layout in element order that is flagged as model or named "Model";
 		/// null if none or empty.

@@ -26,14 +26,14 @@ namespace DwgDocumentMgr
 			{
 				List<IDwgDMPoint> list = new List<IDwgDMPoint>();
 				int num = 0;
-				// Collects corners 0, 1 and 2; the do-while runs exactly three times.
+				// Collects all four corners, 0 through 3.
 				do
 				{
 					list.Add(this[(uint)num]);
 					num++;
 				}
-				while (num < 3);
-				// Exactly one point is added, built from the pick point and those corners.
+				while (num < 4);
+				// Exactly one point is added: the corner nearest the pick point.
 				val.Add(Module1.ria(pickpoint, list.ToArray()));
 			}
 			IDwgDMPoint[] result = val.ToArray();

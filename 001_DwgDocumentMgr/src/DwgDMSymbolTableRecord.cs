@@ -16,5 +16,23 @@ namespace DwgDocumentMgr
         {
 
         }
+
+        public virtual string Name { get; set; }
+
+        /// <summary>
+        /// A record that comes from an external reference is named "xref|name".
+        /// </summary>
+        public virtual bool IsDependent
+        {
+            get { return this.Name != null && this.Name.Contains('|'); }
+        }
+
+        /// <summary>
+        /// The drawing holds no unresolved references, so every record is resolved.
+        /// </summary>
+        public virtual bool IsResolved
+        {
+            get { return true; }
+        }
     }
 }

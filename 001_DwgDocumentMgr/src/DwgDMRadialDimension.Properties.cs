@@ -1,0 +1,23 @@
+namespace DwgDocumentMgr
+{
+    internal partial class DwgDMRadialDimension
+    {
+        public virtual double LeaderLength { get; set; }
+
+        public virtual IDwgDMPoint Center { get; set; } = new DwgDMPoint();
+
+        public virtual IDwgDMPoint ChordPoint { get; set; } = new DwgDMPoint();
+
+        /// <summary>
+        /// The extension arc is drawn when its start and end angles differ.
+        /// </summary>
+        public virtual bool ExtArcOn
+        {
+            get { return this.ExtArcStartAngle != this.ExtArcEndAngle; }
+        }
+
+        public virtual double ExtArcStartAngle { get; set; }
+
+        public virtual double ExtArcEndAngle { get; set; }
+    }
+}
