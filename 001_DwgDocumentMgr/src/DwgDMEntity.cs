@@ -11,14 +11,6 @@ namespace DwgDocumentMgr
     /// </summary>
     internal class DwgDMEntity : DwgDMObject, IDwgDMEntity
     {
-        public DwgDMEntity()
-        {
-        }
-
-        public DwgDMEntity(DwgDatabase db) : base(db)
-        {
-        }
-
         public virtual IDwgDMColor Color { get; set; }
 
         public virtual IDwgDMLayer Layer { get; set; }
