@@ -1,8 +1,9 @@
 // Stand-in for the drawing renderer and for OLE pictures. The renderer is not available: it draws
-// nothing, so a picture is blank at the size asked for, and the XAML and XML markup of what it is
-// given is empty.
+// nothing, so a picture is blank at the size asked for, a picture turned into a bitmap is blank at
+// its size in pixels, and the XAML and XML markup of what it is given is empty.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using stdole;
 
 namespace DwgRenderer
@@ -18,6 +19,13 @@ namespace DwgRenderer
         {
             return string.Empty;
         }
+
+        internal static Image ToImage(IPicture picture)
+        {
+            return new Bitmap(
+                picture.Width * BlankPicture.PixelsPerInch / BlankPicture.HimetricPerInch,
+                picture.Height * BlankPicture.PixelsPerInch / BlankPicture.HimetricPerInch);
+        }
     }
 
     /// <summary>
@@ -26,8 +34,8 @@ namespace DwgRenderer
     /// </summary>
     internal class BlankPicture : IPicture
     {
-        private const int HimetricPerInch = 2540;
-        private const int PixelsPerInch = 96;
+        internal const int HimetricPerInch = 2540;
+        internal const int PixelsPerInch = 96;
 
         internal BlankPicture(int widthInPixels, int heightInPixels)
         {

@@ -230,6 +230,29 @@ public class DrawingLibraryTests
     }
 
     [Fact]
+    public void GetFileThumbnail_DrawsTheSavedDrawingsModelLayout()
+    {
+        IDwgDMApplication application = Factory.GetApplication("key");
+        IDwgDMDocument document = application.NewDocument();
+        Assert.True(document.LayoutDictionary.ModelLayout.AddEntity(Create<IDwgDMCircle>()));
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dwg");
+        try
+        {
+            Assert.True(document.SaveDocumentAs(path, DwgDMFileVersion.R2010));
+            stdole.IPicture thumbnail = application.GetFileThumbnail(path);
+            Assert.Equal(2540, thumbnail.Width);
+            Assert.Equal(1905, thumbnail.Height);
+
+            File.WriteAllText(path, "not a drawing");
+            Assert.Null(application.GetFileThumbnail(path));
+        }
+        finally
+        {
+            File.Delete(path);
+        }
+    }
+
+    [Fact]
     public void SummaryInfo_KeepsFieldsAndCustomProperties()
     {
         IDwgDMDocument document = Factory.GetApplication("key").NewDocument();

@@ -34,21 +34,22 @@ namespace DwgDocumentMgr
         }
 
         /// <summary>
-        /// The engine keeps no preview of a drawing, so there is no thumbnail to read.
+        /// The thumbnail of the drawing's model layout; null when the file does not open.
         /// </summary>
         public virtual IPicture GetFileThumbnail(string FileName)
         {
-            return null;
+            return this.OpenDocument(FileName)?.GetFileThumbnail();
         }
 
         public virtual IPicture GetFileThumbnail2(IStream inFile)
         {
-            return null;
+            return this.OpenDocument2(inFile)?.GetFileThumbnail();
         }
 
         public virtual Image GetFileThumbnailFromStream(Stream inFile)
         {
-            return null;
+            IPicture picture = this.OpenDocument(inFile)?.GetFileThumbnail();
+            return picture == null ? null : DwgRenderer.Renderer.ToImage(picture);
         }
 
         public virtual void Dispose()

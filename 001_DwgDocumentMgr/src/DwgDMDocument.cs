@@ -144,11 +144,11 @@ namespace DwgDocumentMgr
         }
 
         /// <summary>
-        /// The engine keeps no preview of a drawing, so there is no thumbnail.
+        /// The thumbnail of the model layout's block definition.
         /// </summary>
         public virtual IPicture GetFileThumbnail()
         {
-            return null;
+            return this.LayoutDictionary.ModelLayout.GetBlockDefinition().GetThumbnail();
         }
 
         /// <summary>
