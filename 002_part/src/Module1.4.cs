@@ -146,6 +146,9 @@ internal partial class Module1
                 returnValue = ConstructNativeFeature(gdtFeatPtr, (memory, handle) => ConstructGdtSurface((SwiftInterface._GdtSurface*)memory, handle));
             else if (gdtFeat is GdtSurfaceOfRevolution)
                 returnValue = ConstructNativeFeature(gdtFeatPtr, (memory, handle) => ConstructGdtSurfaceOfRevolution((SwiftInterface._GdtSurfaceOfRevolution*)memory, handle));
+            // No wrapper holds the handle when the result is null, so it is freed here.
+            if (returnValue == null)
+                gdtFeatHandle.Free();
         }
 
         return returnValue;

@@ -18,8 +18,8 @@ internal partial class Module1
             // The value passed to the native constructors is a GCHandle, not the object's address.
             // It must be turned back into the object with GCHandle.FromIntPtr, never dereferenced.
             // A normal handle keeps gdtAnno from being collected even though no managed reference
-            // travels with the native wrapper. The handle is allocated before the type dispatch,
-            // so it exists even on the paths that return null.
+            // travels with the native wrapper. The handle is allocated before the type dispatch
+            // and freed again on the paths that return null.
             void* ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(gdtAnno)).ToPointer();
             // The is tests run in sequence and the first match wins. If a listed type derives from
             // another listed type, its branch must come before the base type's branch, or it would
@@ -890,6 +890,9 @@ internal partial class Module1
             {
                 result = null;
             }
+            // No wrapper holds the handle when the result is null, so it is freed here.
+            if (result == null)
+                System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)ptr).Free();
         }
         else
         {
@@ -909,7 +912,7 @@ internal partial class Module1
         {
             // As in ToNativeGdtAnnotation, the pointer is a GCHandle value that keeps taObj
             // reachable, not the address of the object. The handle is created before the type
-            // test, so it also exists when taObj is neither a part nor a subassembly.
+            // test and freed again when taObj is neither a part nor a subassembly.
             void* ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(taObj)).ToPointer();
             if (taObj is TaPart)
             {
@@ -966,6 +969,9 @@ internal partial class Module1
             {
                 result = null;
             }
+            // No wrapper holds the handle when the result is null, so it is freed here.
+            if (result == null)
+                System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)ptr).Free();
         }
         else
         {
