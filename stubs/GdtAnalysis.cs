@@ -1,4 +1,4 @@
-// Stand-in for the managed GD&T analysis API that the interop module (002_part) wraps. The real
+// Stand-in for the managed GD&T analysis API that the interop module (Module1) wraps. The real
 // assembly is not available: only the class tree that Module1's type dispatch tests is declared here,
 // with GDTAnalysis.FreeGlobalMemory, and the assembly objects (TaAssemblyObject, TaPart,
 // TaSubAssembly).
