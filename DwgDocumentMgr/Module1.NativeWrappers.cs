@@ -3,9 +3,8 @@ using System.Runtime.InteropServices;
 using MidaVex.GdtAnalysis;
 
 /// <summary>
-/// The members of Module1 that the rest of the module calls and no other part of it holds: the
-/// native wrappers of managed GD&amp;T objects, the pointer vectors' growth and range copies, the
-/// large-block allocator, the bounded string copy and the datum target setters.
+/// The native wrappers of managed GD&amp;T objects, the pointer vectors' growth and range copies,
+/// the large-block allocator, the bounded string copy and the datum target setters.
 /// </summary>
 internal partial class Module1
 {
