@@ -34,7 +34,7 @@ namespace DwgDocumentMgr
 				}
 				while (num < 4);
 				// Exactly one point is added: the corner nearest the pick point.
-				val.Add(Module1.ria(pickpoint, list.ToArray()));
+				val.Add(Module1.NearestCorner(pickpoint, list.ToArray()));
 			}
 			IDwgDMPoint[] result = val.ToArray();
 			GC.KeepAlive(this);

@@ -8,7 +8,7 @@ internal partial class Module1
     /// <summary>
     /// The corner nearest the pick point (the first of equally near ones); null without corners.
     /// </summary>
-    internal static IDwgDMPoint ria(IDwgDMPoint pick, IDwgDMPoint[] corners)
+    internal static IDwgDMPoint NearestCorner(IDwgDMPoint pick, IDwgDMPoint[] corners)
     {
         IDwgDMPoint nearest = null;
         double nearestDistance = double.MaxValue;
