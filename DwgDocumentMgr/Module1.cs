@@ -310,7 +310,7 @@ internal partial class Module1
         global::Module1.ConstructErrorMessageAt(self, _Val);
     }
 
-    internal static unsafe global::std.ErrorMessageAllocator* AsDbFromDa(global::std.ErrorMessageVectorStorage* self)
+    internal static unsafe global::std.ErrorMessageAllocator* ErrorMessageAllocatorFromStorage(global::std.ErrorMessageVectorStorage* self)
     {
         return (global::std.ErrorMessageAllocator*)self;
     }
@@ -319,27 +319,27 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe global::std.ErrorMessageAllocator* AsDbFromDc(global::std.ErrorMessageVectorProxy* self)
+    internal static unsafe global::std.ErrorMessageAllocator* ErrorMessageAllocatorFromProxy(global::std.ErrorMessageVectorProxy* self)
     {
         return (global::std.ErrorMessageAllocator*)self;
     }
 
-    internal static unsafe global::std.ErrorMessageVectorHandle* AsDdFromDa(global::std.ErrorMessageVectorStorage* self)
+    internal static unsafe global::std.ErrorMessageVectorHandle* ErrorMessageHandleFromStorage(global::std.ErrorMessageVectorStorage* self)
     {
         return (global::std.ErrorMessageVectorHandle*)self;
     }
 
-    internal static unsafe global::std.ErrorMessageVectorHandle* AsDdFromDc(global::std.ErrorMessageVectorProxy* self)
+    internal static unsafe global::std.ErrorMessageVectorHandle* ErrorMessageHandleFromProxy(global::std.ErrorMessageVectorProxy* self)
     {
         return (global::std.ErrorMessageVectorHandle*)self;
     }
 
-    internal static unsafe global::std.ErrorMessageVectorHandle* ViewDaAsDd(global::std.ErrorMessageVectorStorage* self)
+    internal static unsafe global::std.ErrorMessageVectorHandle* ViewErrorMessageStorageAsHandle(global::std.ErrorMessageVectorStorage* self)
     {
         return (global::std.ErrorMessageVectorHandle*)self;
     }
 
-    internal static unsafe global::std.ErrorMessageVectorHandle* ViewDcAsDd(global::std.ErrorMessageVectorProxy* self)
+    internal static unsafe global::std.ErrorMessageVectorHandle* ViewErrorMessageProxyAsHandle(global::std.ErrorMessageVectorProxy* self)
     {
         return (global::std.ErrorMessageVectorHandle*)self;
     }
@@ -425,17 +425,17 @@ internal partial class Module1
         return 2305843009213693951UL;
     }
 
-    internal static unsafe global::SwiftInterface._ErrorMessage*** ErrorMessageTableFromDa(global::std.ErrorMessageVectorStorage* self)
+    internal static unsafe global::SwiftInterface._ErrorMessage*** ErrorMessageTableFromStorage(global::std.ErrorMessageVectorStorage* self)
     {
         return (global::SwiftInterface._ErrorMessage***)self;
     }
 
-    internal static unsafe global::std.ErrorMessageAllocator* ViewDaAsDb(global::std.ErrorMessageVectorStorage* self)
+    internal static unsafe global::std.ErrorMessageAllocator* ViewErrorMessageStorageAsAllocator(global::std.ErrorMessageVectorStorage* self)
     {
         return (global::std.ErrorMessageAllocator*)self;
     }
 
-    internal static unsafe void ReleaseDaBuffer(global::std.ErrorMessageVectorStorage* self)
+    internal static unsafe void ReleaseErrorMessageStorage(global::std.ErrorMessageVectorStorage* self)
     {
     }
 
@@ -444,7 +444,7 @@ internal partial class Module1
         global::Module1.UninitializedCopyErrorMessages(_First, _Last, _Dest, (global::std.ErrorMessageAllocator*)self);
     }
 
-    internal static unsafe global::std.ErrorMessageAllocator* ViewDcAsDb(global::std.ErrorMessageVectorProxy* self)
+    internal static unsafe global::std.ErrorMessageAllocator* ViewErrorMessageProxyAsAllocator(global::std.ErrorMessageVectorProxy* self)
     {
         return (global::std.ErrorMessageAllocator*)self;
     }
@@ -613,7 +613,7 @@ internal partial class Module1
         global::Module1.ConstructGdtObjectAt(self, _Val);
     }
 
-    internal static unsafe global::std.GdtObjectAllocator* AsEmFromEl(global::std.GdtObjectVectorStorage* self)
+    internal static unsafe global::std.GdtObjectAllocator* GdtObjectAllocatorFromStorage(global::std.GdtObjectVectorStorage* self)
     {
         return (global::std.GdtObjectAllocator*)self;
     }
@@ -622,27 +622,27 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe global::std.GdtObjectAllocator* AsEmFromEn(global::std.GdtObjectVectorProxy* self)
+    internal static unsafe global::std.GdtObjectAllocator* GdtObjectAllocatorFromProxy(global::std.GdtObjectVectorProxy* self)
     {
         return (global::std.GdtObjectAllocator*)self;
     }
 
-    internal static unsafe global::std.GdtObjectVectorHandle* AsEoFromEl(global::std.GdtObjectVectorStorage* self)
+    internal static unsafe global::std.GdtObjectVectorHandle* GdtObjectHandleFromStorage(global::std.GdtObjectVectorStorage* self)
     {
         return (global::std.GdtObjectVectorHandle*)self;
     }
 
-    internal static unsafe global::std.GdtObjectVectorHandle* AsEoFromEn(global::std.GdtObjectVectorProxy* self)
+    internal static unsafe global::std.GdtObjectVectorHandle* GdtObjectHandleFromProxy(global::std.GdtObjectVectorProxy* self)
     {
         return (global::std.GdtObjectVectorHandle*)self;
     }
 
-    internal static unsafe global::std.GdtObjectVectorHandle* ViewElAsEo(global::std.GdtObjectVectorStorage* self)
+    internal static unsafe global::std.GdtObjectVectorHandle* ViewGdtObjectStorageAsHandle(global::std.GdtObjectVectorStorage* self)
     {
         return (global::std.GdtObjectVectorHandle*)self;
     }
 
-    internal static unsafe global::std.GdtObjectVectorHandle* ViewEnAsEo(global::std.GdtObjectVectorProxy* self)
+    internal static unsafe global::std.GdtObjectVectorHandle* ViewGdtObjectProxyAsHandle(global::std.GdtObjectVectorProxy* self)
     {
         return (global::std.GdtObjectVectorHandle*)self;
     }
@@ -662,7 +662,7 @@ internal partial class Module1
         *(long*)_Ptr = *(long*)value;
     }
 
-    internal static unsafe global::SwiftInterface._GdtObject*** GdtObjectTableFromEl(global::std.GdtObjectVectorStorage* self)
+    internal static unsafe global::SwiftInterface._GdtObject*** GdtObjectTableFromStorage(global::std.GdtObjectVectorStorage* self)
     {
         return (global::SwiftInterface._GdtObject***)self;
     }
@@ -718,17 +718,17 @@ internal partial class Module1
         return 2305843009213693951UL;
     }
 
-    internal static unsafe global::SwiftInterface._GdtObject*** ViewElAsGdtTable(global::std.GdtObjectVectorStorage* self)
+    internal static unsafe global::SwiftInterface._GdtObject*** ViewGdtObjectStorageAsTable(global::std.GdtObjectVectorStorage* self)
     {
         return (global::SwiftInterface._GdtObject***)self;
     }
 
-    internal static unsafe global::std.GdtObjectAllocator* ViewElAsEm(global::std.GdtObjectVectorStorage* self)
+    internal static unsafe global::std.GdtObjectAllocator* ViewGdtObjectStorageAsAllocator(global::std.GdtObjectVectorStorage* self)
     {
         return (global::std.GdtObjectAllocator*)self;
     }
 
-    internal static unsafe void ReleaseElBuffer(global::std.GdtObjectVectorStorage* self)
+    internal static unsafe void ReleaseGdtObjectStorage(global::std.GdtObjectVectorStorage* self)
     {
     }
 
@@ -737,7 +737,7 @@ internal partial class Module1
         global::Module1.UninitializedCopyGdtObjects(_First, _Last, _Dest, (global::std.GdtObjectAllocator*)self);
     }
 
-    internal static unsafe global::std.GdtObjectAllocator* ViewEnAsEm(global::std.GdtObjectVectorProxy* self)
+    internal static unsafe global::std.GdtObjectAllocator* ViewGdtObjectProxyAsAllocator(global::std.GdtObjectVectorProxy* self)
     {
         return (global::std.GdtObjectAllocator*)self;
     }
@@ -809,7 +809,7 @@ internal partial class Module1
         global::Module1.TidyAnnotationAttributes(self);
     }
 
-    internal static unsafe global::std.AttributeAllocator* AsFiFromFh(global::std.AttributeVectorStorage* self)
+    internal static unsafe global::std.AttributeAllocator* AttributeAllocatorFromStorage(global::std.AttributeVectorStorage* self)
     {
         return (global::std.AttributeAllocator*)self;
     }
@@ -818,17 +818,17 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe global::std.AttributeAllocator* AsFiFromFj(global::std.AttributeVectorProxy* self)
+    internal static unsafe global::std.AttributeAllocator* AttributeAllocatorFromProxy(global::std.AttributeVectorProxy* self)
     {
         return (global::std.AttributeAllocator*)self;
     }
 
-    internal static unsafe global::SwiftInterface._GdtAnnotationAttribute*** AttributeTableFromFh(global::std.AttributeVectorStorage* self)
+    internal static unsafe global::SwiftInterface._GdtAnnotationAttribute*** AttributeTableFromStorage(global::std.AttributeVectorStorage* self)
     {
         return (global::SwiftInterface._GdtAnnotationAttribute***)self;
     }
 
-    internal static unsafe global::std.AttributeVectorHandle* AsFkFromFh(global::std.AttributeVectorStorage* self)
+    internal static unsafe global::std.AttributeVectorHandle* AttributeHandleFromStorage(global::std.AttributeVectorStorage* self)
     {
         return (global::std.AttributeVectorHandle*)self;
     }
@@ -845,22 +845,22 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe global::std.AttributeVectorHandle* AsFkFromFj(global::std.AttributeVectorProxy* self)
+    internal static unsafe global::std.AttributeVectorHandle* AttributeHandleFromProxy(global::std.AttributeVectorProxy* self)
     {
         return (global::std.AttributeVectorHandle*)self;
     }
 
-    internal static unsafe global::SwiftInterface._GdtAnnotationAttribute*** ViewFhAsAttrTable(global::std.AttributeVectorStorage* self)
+    internal static unsafe global::SwiftInterface._GdtAnnotationAttribute*** ViewAttributeStorageAsTable(global::std.AttributeVectorStorage* self)
     {
         return (global::SwiftInterface._GdtAnnotationAttribute***)self;
     }
 
-    internal static unsafe global::std.AttributeVectorHandle* ViewFhAsFk(global::std.AttributeVectorStorage* self)
+    internal static unsafe global::std.AttributeVectorHandle* ViewAttributeStorageAsHandle(global::std.AttributeVectorStorage* self)
     {
         return (global::std.AttributeVectorHandle*)self;
     }
 
-    internal static unsafe global::std.AttributeVectorHandle* ViewFjAsFk(global::std.AttributeVectorProxy* self)
+    internal static unsafe global::std.AttributeVectorHandle* ViewAttributeProxyAsHandle(global::std.AttributeVectorProxy* self)
     {
         return (global::std.AttributeVectorHandle*)self;
     }
