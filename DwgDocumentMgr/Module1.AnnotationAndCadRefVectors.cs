@@ -301,7 +301,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong AnnotationMaxSize(std.AnnotationAllocatorBase* allocatorBase)
     {
-        return 2305843009213693951UL;
+        return MaxPointerElements;
     }
 
     /// <summary>
@@ -314,9 +314,9 @@ internal partial class Module1
         // and not byteCount.
         ulong byteCount = _Count * 8UL;
         void* block;
-        // 2305843009213693951 is ulong.MaxValue / 8, the largest count whose byte size fits. For
+        // MaxPointerElements is ulong.MaxValue / 8, the largest count whose byte size fits. For
         // example, that count times 8 is 18446744073709551608; one more wraps past zero.
-        if (2305843009213693951UL < _Count)
+        if (MaxPointerElements < _Count)
             block = Module1.AllocateAlignedBytes(ulong.MaxValue);
         else if (byteCount >= 4096UL)
             block = Module1.AllocateAlignedBytes(byteCount);
@@ -327,7 +327,7 @@ internal partial class Module1
 
     internal static unsafe ulong AnnotationMaxCount(std.AnnotationAllocator* allocator)
     {
-        return 2305843009213693951UL;
+        return MaxPointerElements;
     }
 
     internal static unsafe SwiftInterface._GdtAnnotation*** ViewAnnotationTable(std.AnnotationVectorProxy* proxy)
@@ -575,7 +575,7 @@ internal partial class Module1
 
     internal static unsafe ulong CadRefMaxSize(std.CadRefAllocatorBase* allocatorBase)
     {
-        return 2305843009213693951UL;
+        return MaxPointerElements;
     }
 
     /// <summary>
@@ -586,7 +586,7 @@ internal partial class Module1
     {
         ulong byteCount = _Count * 8UL;
         void* block;
-        if (2305843009213693951UL < _Count)
+        if (MaxPointerElements < _Count)
             block = Module1.AllocateAlignedBytes(ulong.MaxValue);
         else if (byteCount >= 4096UL)
             block = Module1.AllocateAlignedBytes(byteCount);
@@ -597,7 +597,7 @@ internal partial class Module1
 
     internal static unsafe ulong CadRefMaxCount(std.CadRefAllocator* allocator)
     {
-        return 2305843009213693951UL;
+        return MaxPointerElements;
     }
 
     internal static unsafe std.CadRefAllocator* ViewProxyAsAllocatorBase(std.CadRefVectorProxy* proxy)
@@ -948,7 +948,7 @@ internal partial class Module1
 
     internal static unsafe ulong ComparerMaxSize(std.ComparerAllocatorBase* allocatorBase)
     {
-        return 2305843009213693951UL;
+        return MaxPointerElements;
     }
 
     /// <summary>
@@ -959,7 +959,7 @@ internal partial class Module1
     {
         ulong byteCount = _Count * 8UL;
         void* block;
-        if (2305843009213693951UL < _Count)
+        if (MaxPointerElements < _Count)
             block = Module1.AllocateAlignedBytes(ulong.MaxValue);
         else if (byteCount >= 4096UL)
             block = Module1.AllocateAlignedBytes(byteCount);
@@ -970,7 +970,7 @@ internal partial class Module1
 
     internal static unsafe ulong ComparerMaxCount(std.ComparerAllocator* allocator)
     {
-        return 2305843009213693951UL;
+        return MaxPointerElements;
     }
 
     internal static unsafe SwiftInterface._GdtAnnotationComparer*** ViewComparerTable(std.ComparerVectorProxy* proxy)

@@ -25,7 +25,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong MaxAnnotationRangeCount(std.AttributeVectorBase* vector)
     {
-        return 2305843009213693951L;
+        return MaxPointerElements;
     }
 
     /// <summary>
@@ -34,13 +34,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe SwiftInterface._GdtAnnotationAttribute** AllocateAnnotationArray(std.AttributeAllocator* allocator, ulong _Count)
     {
-        // The product wraps around for counts above 2305843009213693951. For example, 2^61 slots
+        // The product wraps around for counts above MaxPointerElements. For example, 2^61 slots
         // would need 2^64 bytes, which wraps to 0. The next check replaces any such result.
         ulong byteCount = _Count * 8uL;
         // Counts above the limit get ulong.MaxValue bytes, so the request is never a wrapped,
         // too-small size. The limit is ulong.MaxValue / 8, the largest count whose byte size still
         // fits in 64 bits.
-        if (2305843009213693951L < _Count)
+        if (MaxPointerElements < _Count)
         {
             byteCount = ulong.MaxValue;
         }
@@ -71,7 +71,7 @@ internal partial class Module1
 
     internal static unsafe ulong MaxAnnotationAllocatorCount(std.AttributeAllocator* allocator)
     {
-        return 2305843009213693951L;
+        return MaxPointerElements;
     }
 
     /// <summary>
@@ -261,7 +261,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong MaxBasicDimensionRangeCount(std.BasicDimensionRangeAllocator* vector)
     {
-        return 2305843009213693951L;
+        return MaxPointerElements;
     }
 
     /// <summary>
@@ -271,7 +271,7 @@ internal partial class Module1
     internal static unsafe SwiftInterface._GdtBasicDimension** AllocateBasicDimensionArray(std.BasicDimensionAllocator* allocator, ulong _Count)
     {
         ulong byteCount = _Count * 8uL;
-        if (2305843009213693951L < _Count)
+        if (MaxPointerElements < _Count)
         {
             byteCount = ulong.MaxValue;
         }
@@ -293,7 +293,7 @@ internal partial class Module1
 
     internal static unsafe ulong MaxBasicDimensionAllocatorCount(std.BasicDimensionAllocator* allocator)
     {
-        return 2305843009213693951L;
+        return MaxPointerElements;
     }
 
     internal static unsafe SwiftInterface._GdtBasicDimension*** AsBasicDimensionArrayRef(std.BasicDimensionAllocatorHandle* handle)
@@ -482,7 +482,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong MaxAppliedFeatureRangeCount(std.AppliedFeatureRangeAllocator* vector)
     {
-        return 2305843009213693951L;
+        return MaxPointerElements;
     }
 
     /// <summary>
@@ -492,7 +492,7 @@ internal partial class Module1
     internal static unsafe SwiftInterface._GdtAppliedFeature** AllocateAppliedFeatureArray(std.AppliedFeatureAllocator* allocator, ulong _Count)
     {
         ulong byteCount = _Count * 8uL;
-        if (2305843009213693951L < _Count)
+        if (MaxPointerElements < _Count)
         {
             byteCount = ulong.MaxValue;
         }
@@ -514,7 +514,7 @@ internal partial class Module1
 
     internal static unsafe ulong MaxAppliedFeatureAllocatorCount(std.AppliedFeatureAllocator* allocator)
     {
-        return 2305843009213693951L;
+        return MaxPointerElements;
     }
 
     internal static unsafe std.AppliedFeatureAllocator* AppliedFeatureAllocatorFromHandleAlt(std.AppliedFeatureAllocatorHandle* handle)
@@ -889,7 +889,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong MaxDatumTargetRangeCount(std.DatumTargetRangeAllocator* vector)
     {
-        return 2305843009213693951L;
+        return MaxPointerElements;
     }
 
     /// <summary>
@@ -899,7 +899,7 @@ internal partial class Module1
     internal static unsafe SwiftInterface._GdtDatumTarget** AllocateDatumTargetArray(std.DatumTargetAllocator* allocator, ulong _Count)
     {
         ulong byteCount = _Count * 8uL;
-        if (2305843009213693951L < _Count)
+        if (MaxPointerElements < _Count)
         {
             byteCount = ulong.MaxValue;
         }
@@ -921,7 +921,7 @@ internal partial class Module1
 
     internal static unsafe ulong MaxDatumTargetAllocatorCount(std.DatumTargetAllocator* allocator)
     {
-        return 2305843009213693951L;
+        return MaxPointerElements;
     }
 
     internal static unsafe std.DatumTargetAllocator* DatumTargetAllocatorFromHandleAlt(std.DatumTargetAllocatorHandle* handle)

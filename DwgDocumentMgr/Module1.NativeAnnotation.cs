@@ -1116,7 +1116,7 @@ internal partial class Module1
         // Same bound as the overflow limit in AllocateFeatures. Any count up to this value can be
         // converted to a byte size without wrapping, so the vector's growth checks and the
         // allocator agree on the ceiling.
-        return 2305843009213693951uL;
+        return MaxPointerElements;
     }
 
     internal static unsafe _TaAssemblyFeature** AllocateFeatures(FeatureAllocator2* thisPtr, ulong _Count)
@@ -1128,7 +1128,7 @@ internal partial class Module1
         // whose byte size (count * 8) still fits in a ulong: (2^61 - 1) * 8 = 2^64 - 8. A count of
         // 2^61 would wrap to 0 bytes and take the null branch below. The check clamps the size to
         // ulong.MaxValue instead, so an oversized request never shrinks into a small allocation.
-        if (2305843009213693951uL < _Count)
+        if (MaxPointerElements < _Count)
         {
             byteCount = ulong.MaxValue;
         }
@@ -1158,7 +1158,7 @@ internal partial class Module1
     {
         // Must stay equal to GetMaxFeatureCount and to the limit tested in AllocateFeatures.
         // Otherwise a count accepted here could overflow when multiplied by 8.
-        return 2305843009213693951uL;
+        return MaxPointerElements;
     }
 
     internal static unsafe _TaAssemblyFeature*** CastStorageArray(StorageBase* thisPtr)

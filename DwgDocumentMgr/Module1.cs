@@ -387,7 +387,7 @@ internal partial class Module1
     {
         // The element limit is ulong.MaxValue / 8, so that a count times the 8-byte pointer size
         // never overflows.
-        return 2305843009213693951UL;
+        return MaxPointerElements;
     }
 
     internal static unsafe global::SwiftInterface._ErrorMessage** AllocateErrorMessages(global::std.ErrorMessageAllocator* allocator, ulong _Count)
@@ -395,11 +395,11 @@ internal partial class Module1
         // Each slot holds one 8-byte pointer. The product is computed before the range check, so
         // it may already have wrapped; it is only kept when the count passed the check below.
         ulong byteCount = _Count * 8;
-        // 2305843009213693951 is ulong.MaxValue divided by 8, the largest count whose byte size
+        // MaxPointerElements is ulong.MaxValue divided by 8, the largest count whose byte size
         // still fits in 64 bits. A larger count is turned into ulong.MaxValue instead of a wrapped
         // small size, so the allocator is asked for an impossible amount rather than a too-small
         // block. For example, a count of 2^61 would otherwise wrap to 0 bytes.
-        ulong size = ((2305843009213693951UL < _Count) ? ulong.MaxValue : byteCount);
+        ulong size = ((MaxPointerElements < _Count) ? ulong.MaxValue : byteCount);
         byteCount = size;
         void* result;
         // Requests of 4096 bytes or more go through the aligned allocator, and smaller ones
@@ -422,7 +422,7 @@ internal partial class Module1
     {
         // This is the same limit as MaxErrorMessageCount. The two must agree, or sizes that pass
         // one check could overflow in the other.
-        return 2305843009213693951UL;
+        return MaxPointerElements;
     }
 
     internal static unsafe global::SwiftInterface._ErrorMessage*** ErrorMessageTableFromStorage(global::std.ErrorMessageVectorStorage* self)
@@ -483,7 +483,7 @@ internal partial class Module1
         ulong byteCount = _Count * 8;
         // This uses the same overflow rule as the allocators: counts above ulong.MaxValue / 8 map
         // to ulong.MaxValue. For example, 3 elements give 24 bytes.
-        ulong result = ((2305843009213693951UL >= _Count) ? byteCount : ulong.MaxValue);
+        ulong result = ((MaxPointerElements >= _Count) ? byteCount : ulong.MaxValue);
         byteCount = result;
         return byteCount;
     }
@@ -687,7 +687,7 @@ internal partial class Module1
     {
         // This is ulong.MaxValue / 8, the most 8-byte object pointers whose total byte size fits
         // in 64 bits.
-        return 2305843009213693951UL;
+        return MaxPointerElements;
     }
 
     internal static unsafe global::SwiftInterface._GdtObject** AllocateGdtObjects(global::std.GdtObjectAllocator* allocator, ulong _Count)
@@ -695,7 +695,7 @@ internal partial class Module1
         // This is the same sizing as AllocateErrorMessages: 8 bytes per pointer, and counts above
         // ulong.MaxValue / 8 become ulong.MaxValue so that a wrapped product is never used.
         ulong byteCount = _Count * 8;
-        ulong size = ((2305843009213693951UL < _Count) ? ulong.MaxValue : byteCount);
+        ulong size = ((MaxPointerElements < _Count) ? ulong.MaxValue : byteCount);
         byteCount = size;
         void* result;
         // Large blocks of 4096 bytes or more use the aligned allocator. The release path must pick
@@ -715,7 +715,7 @@ internal partial class Module1
     internal static unsafe ulong MaxAllocatableGdtObjects(global::std.GdtObjectAllocator* allocator)
     {
         // This must match MaxGdtObjectCount, for the same overflow reason.
-        return 2305843009213693951UL;
+        return MaxPointerElements;
     }
 
     internal static unsafe global::SwiftInterface._GdtObject*** ViewGdtObjectStorageAsTable(global::std.GdtObjectVectorStorage* self)
