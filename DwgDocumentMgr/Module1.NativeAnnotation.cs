@@ -1018,28 +1018,28 @@ internal partial class Module1
         return false;
     }
 
-    internal static unsafe void InitFeatureSlot(FeatureVectorProxy2* thisPtr, _TaAssemblyFeature** _Val)
+    internal static unsafe void InitFeatureSlot(AssemblyFeatureVectorProxy* thisPtr, _TaAssemblyFeature** _Val)
     {
         // Forwards unchanged. The slot and value pointers must both be valid, because nothing is
         // checked here.
         InitFeatureSlotCore(thisPtr, _Val);
     }
 
-    internal static unsafe FeatureAllocator2* AsAllocatorBase(StorageBase* thisPtr)
+    internal static unsafe AssemblyFeatureAllocator* AsAllocatorBase(StorageBase* thisPtr)
     {
         // A plain reinterpretation of the same address with no offset. It is valid only while
-        // FeatureAllocator2 occupies the start of StorageBase.
-        return (FeatureAllocator2*)(void*)thisPtr;
+        // AssemblyFeatureAllocator occupies the start of StorageBase.
+        return (AssemblyFeatureAllocator*)(void*)thisPtr;
     }
 
-    internal static unsafe void ReserveFeatureRange(FeatureVectorProxy2* thisPtr, _TaAssemblyFeature** _First, _TaAssemblyFeature** _Last)
+    internal static unsafe void ReserveFeatureRange(AssemblyFeatureVectorProxy* thisPtr, _TaAssemblyFeature** _First, _TaAssemblyFeature** _Last)
     {
     }
 
-    internal static unsafe FeatureAllocator2* AsSequenceBase(SequenceBase* thisPtr)
+    internal static unsafe AssemblyFeatureAllocator* AsSequenceBase(SequenceBase* thisPtr)
     {
         // Same zero-offset reinterpretation as AsAllocatorBase, applied to a sequence base.
-        return (FeatureAllocator2*)(void*)thisPtr;
+        return (AssemblyFeatureAllocator*)(void*)thisPtr;
     }
 
     internal static unsafe StorageIterator* AsStorageBase(StorageBase* thisPtr)
@@ -1080,7 +1080,7 @@ internal partial class Module1
     /// Copies the pointer value only. Afterwards both slots refer to the same feature, and the
     /// feature object itself is not duplicated.
     /// </summary>
-    internal static unsafe void CopyFeatureSlot(FeatureAllocator2* allocator, _TaAssemblyFeature** _Ptr, _TaAssemblyFeature** _Val)
+    internal static unsafe void CopyFeatureSlot(AssemblyFeatureAllocator* allocator, _TaAssemblyFeature** _Ptr, _TaAssemblyFeature** _Val)
     {
         *_Ptr = *_Val;
     }
@@ -1092,26 +1092,26 @@ internal partial class Module1
         return (_TaAssemblyFeature***)(void*)thisPtr;
     }
 
-    internal static unsafe void DestroyFeatureRange(FeatureVectorProxy2* thisPtr, _TaAssemblyFeature** _First, _TaAssemblyFeature** _Last)
+    internal static unsafe void DestroyFeatureRange(AssemblyFeatureVectorProxy* thisPtr, _TaAssemblyFeature** _First, _TaAssemblyFeature** _Last)
     {
     }
 
-    internal static unsafe void MoveFeatureRange(FeatureVectorProxy2* thisPtr, _TaAssemblyFeature** _First, _TaAssemblyFeature** _Last, _TaAssemblyFeature** _Dest)
+    internal static unsafe void MoveFeatureRange(AssemblyFeatureVectorProxy* thisPtr, _TaAssemblyFeature** _First, _TaAssemblyFeature** _Last, _TaAssemblyFeature** _Dest)
     {
         // The vector is reinterpreted as its allocator at the same address. This relies on the
         // allocator part sitting at offset zero of the vector, since no pointer adjustment is
         // made.
-        MoveFeaturesUninitialized(_First, _Last, _Dest, (FeatureAllocator2*)(void*)thisPtr);
+        MoveFeaturesUninitialized(_First, _Last, _Dest, (AssemblyFeatureAllocator*)(void*)thisPtr);
     }
 
-    internal static unsafe _TaAssemblyFeature** MoveFeatureRangeResult(FeatureVectorProxy2* thisPtr, _TaAssemblyFeature** _First, _TaAssemblyFeature** _Last, _TaAssemblyFeature** _Dest)
+    internal static unsafe _TaAssemblyFeature** MoveFeatureRangeResult(AssemblyFeatureVectorProxy* thisPtr, _TaAssemblyFeature** _First, _TaAssemblyFeature** _Last, _TaAssemblyFeature** _Dest)
     {
         // Same as MoveFeatureRange but returns the pointer produced by MoveFeaturesUninitialized.
         // Callers use it to continue writing after the moved elements.
-        return MoveFeaturesUninitialized(_First, _Last, _Dest, (FeatureAllocator2*)(void*)thisPtr);
+        return MoveFeaturesUninitialized(_First, _Last, _Dest, (AssemblyFeatureAllocator*)(void*)thisPtr);
     }
 
-    internal static unsafe ulong GetMaxFeatureCount(FeatureVectorProxy2* thisPtr)
+    internal static unsafe ulong GetMaxFeatureCount(AssemblyFeatureVectorProxy* thisPtr)
     {
         // Same bound as the overflow limit in AllocateFeatures. Any count up to this value can be
         // converted to a byte size without wrapping, so the vector's growth checks and the
@@ -1119,7 +1119,7 @@ internal partial class Module1
         return MaxPointerElements;
     }
 
-    internal static unsafe _TaAssemblyFeature** AllocateFeatures(FeatureAllocator2* thisPtr, ulong _Count)
+    internal static unsafe _TaAssemblyFeature** AllocateFeatures(AssemblyFeatureAllocator* thisPtr, ulong _Count)
     {
         // Each slot holds one native pointer, so 8 bytes per element. This is computed before the
         // overflow check and may already have wrapped; the next step overwrites it in that case.
@@ -1154,7 +1154,7 @@ internal partial class Module1
         return (_TaAssemblyFeature**)block;
     }
 
-    internal static unsafe ulong GetMaxAllocatorCount(FeatureAllocator2* thisPtr)
+    internal static unsafe ulong GetMaxAllocatorCount(AssemblyFeatureAllocator* thisPtr)
     {
         // Must stay equal to GetMaxFeatureCount and to the limit tested in AllocateFeatures.
         // Otherwise a count accepted here could overflow when multiplied by 8.
@@ -1168,28 +1168,28 @@ internal partial class Module1
        return (_TaAssemblyFeature***)(void*)thisPtr;
     }
 
-    internal static unsafe FeatureAllocator2* AsAllocatorView(StorageBase* thisPtr)
+    internal static unsafe AssemblyFeatureAllocator* AsAllocatorView(StorageBase* thisPtr)
     {
-       return (FeatureAllocator2*)(void*)thisPtr;
+       return (AssemblyFeatureAllocator*)(void*)thisPtr;
     }
 
     internal static unsafe void ResetStorage(StorageBase* thisPtr)
     {
     }
 
-    internal static unsafe void MoveFeatureRangeWithAllocator(FeatureVectorProxy2* thisPtr, _TaAssemblyFeature** _First, _TaAssemblyFeature** _Last, _TaAssemblyFeature** _Dest, AllocatorTag tag)
+    internal static unsafe void MoveFeatureRangeWithAllocator(AssemblyFeatureVectorProxy* thisPtr, _TaAssemblyFeature** _First, _TaAssemblyFeature** _Last, _TaAssemblyFeature** _Dest, AllocatorTag tag)
     {
         // The allocator tag only selects this overload and is not forwarded. The move behaves
         // exactly like MoveFeatureRange.
-        MoveFeaturesUninitialized(_First, _Last, _Dest, (FeatureAllocator2*)(void*)thisPtr);
+        MoveFeaturesUninitialized(_First, _Last, _Dest, (AssemblyFeatureAllocator*)(void*)thisPtr);
     }
 
-    internal static unsafe FeatureAllocator2* AsSequenceAllocator(SequenceBase* thisPtr)
+    internal static unsafe AssemblyFeatureAllocator* AsSequenceAllocator(SequenceBase* thisPtr)
     {
-        return (FeatureAllocator2*)(void*)thisPtr;
+        return (AssemblyFeatureAllocator*)(void*)thisPtr;
     }
 
-    internal static unsafe void DeallocateFeatures(_TaAssemblyFeature** _First, _TaAssemblyFeature** _Last, FeatureAllocator2* _Al)
+    internal static unsafe void DeallocateFeatures(_TaAssemblyFeature** _First, _TaAssemblyFeature** _Last, AssemblyFeatureAllocator* _Al)
     {
     }
 
@@ -1202,7 +1202,7 @@ internal partial class Module1
         return ((long)*_Last - (long)*_First) >> 3;
     }
 
-    internal static unsafe void ConstructFeatureRange(_TaAssemblyFeature** first, _TaAssemblyFeature** last, FeatureAllocator2* allocator, AllocatorTag tag)
+    internal static unsafe void ConstructFeatureRange(_TaAssemblyFeature** first, _TaAssemblyFeature** last, AssemblyFeatureAllocator* allocator, AllocatorTag tag)
     {
     }
 

@@ -143,7 +143,7 @@ internal partial class Module1
     internal static unsafe void EmplacePoint(std.PointVectorBase* vector, SwiftInterface._GeoPoint** _Val) => AppendPointer(vector, (void**)_Val);
     internal static unsafe void EmplaceFeature(std.FeatureVectorProxy* vector, SwiftInterface._GdtVerifiedFeature** _Val) => AppendPointer(vector, (void**)_Val);
     internal static unsafe void EmplaceAppliedDatum(std.AppliedDatumVectorBase* vector, SwiftInterface._GdtAppliedDatum** _Val) => AppendPointer(vector, (void**)_Val);
-    internal static unsafe void InitFeatureSlotCore(std.FeatureVectorProxy2* vector, SwiftInterface._TaAssemblyFeature** _Val) => AppendPointer(vector, (void**)_Val);
+    internal static unsafe void InitFeatureSlotCore(std.AssemblyFeatureVectorProxy* vector, SwiftInterface._TaAssemblyFeature** _Val) => AppendPointer(vector, (void**)_Val);
 
     /// <summary>
     /// Copies the pointers in [first, last) to dest and returns the end of the copy in dest.
@@ -166,7 +166,7 @@ internal partial class Module1
     internal static unsafe SwiftInterface._GdtAnnotationComparer** UninitializedMoveComparers(SwiftInterface._GdtAnnotationComparer** _First, SwiftInterface._GdtAnnotationComparer** _Last, SwiftInterface._GdtAnnotationComparer** _Dest, std.ComparerAllocator* _Al) => (SwiftInterface._GdtAnnotationComparer**)CopyPointerRange((void**)_First, (void**)_Last, (void**)_Dest);
     internal static unsafe SwiftInterface._GeoPoint** MovePointsUninitialized(SwiftInterface._GeoPoint** _First, SwiftInterface._GeoPoint** _Last, SwiftInterface._GeoPoint** _Dest, std.PointAllocator* _Al) => (SwiftInterface._GeoPoint**)CopyPointerRange((void**)_First, (void**)_Last, (void**)_Dest);
     internal static unsafe SwiftInterface._GdtVerifiedFeature** MoveFeaturesUninitialized(SwiftInterface._GdtVerifiedFeature** _First, SwiftInterface._GdtVerifiedFeature** _Last, SwiftInterface._GdtVerifiedFeature** _Dest, std.FeatureAllocator* _Al) => (SwiftInterface._GdtVerifiedFeature**)CopyPointerRange((void**)_First, (void**)_Last, (void**)_Dest);
-    internal static unsafe SwiftInterface._TaAssemblyFeature** MoveFeaturesUninitialized(SwiftInterface._TaAssemblyFeature** _First, SwiftInterface._TaAssemblyFeature** _Last, SwiftInterface._TaAssemblyFeature** _Dest, std.FeatureAllocator2* _Al) => (SwiftInterface._TaAssemblyFeature**)CopyPointerRange((void**)_First, (void**)_Last, (void**)_Dest);
+    internal static unsafe SwiftInterface._TaAssemblyFeature** MoveFeaturesUninitialized(SwiftInterface._TaAssemblyFeature** _First, SwiftInterface._TaAssemblyFeature** _Last, SwiftInterface._TaAssemblyFeature** _Dest, std.AssemblyFeatureAllocator* _Al) => (SwiftInterface._TaAssemblyFeature**)CopyPointerRange((void**)_First, (void**)_Last, (void**)_Dest);
     internal static unsafe SwiftInterface._GdtAppliedDatum** MoveAppliedDatumsUninitialized(SwiftInterface._GdtAppliedDatum** _First, SwiftInterface._GdtAppliedDatum** _Last, SwiftInterface._GdtAppliedDatum** _Dest, std.AppliedDatumAllocator* _Al) => (SwiftInterface._GdtAppliedDatum**)CopyPointerRange((void**)_First, (void**)_Last, (void**)_Dest);
 
     /// <summary>

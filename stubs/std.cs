@@ -19,6 +19,8 @@ namespace std
     public struct AppliedFeatureAllocatorView { }
     public struct AppliedFeatureIteratorBase { }
     public struct AppliedFeatureRangeAllocator { }
+    public struct AssemblyFeatureAllocator { }
+    public struct AssemblyFeatureVectorProxy { }
     public struct AttributeAllocator { }
     public struct AttributeVectorBase { }
     public struct AttributeVectorHandle { }
@@ -51,11 +53,9 @@ namespace std
     public struct ErrorMessageVectorProxy { }
     public struct ErrorMessageVectorStorage { }
     public struct FeatureAllocator { }
-    public struct FeatureAllocator2 { }
     public struct FeatureIteratorBase { }
     public struct FeatureVectorBase { }
     public struct FeatureVectorProxy { }
-    public struct FeatureVectorProxy2 { }
     public struct FeatureVectorRange { }
     public struct GdtObjectAllocator { }
     public struct GdtObjectVectorBase { }

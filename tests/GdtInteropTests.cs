@@ -65,7 +65,7 @@ public unsafe class GdtInteropTests
     {
         ulong count = ulong.MaxValue / 8 + 1;
         Assert.Throws<OutOfMemoryException>(() => (IntPtr)Module1.AllocatePoints(null, count));
-        Assert.Throws<OutOfMemoryException>(() => (IntPtr)Module1.AllocateFeatures((std.FeatureAllocator2*)null, count));
+        Assert.Throws<OutOfMemoryException>(() => (IntPtr)Module1.AllocateFeatures((std.AssemblyFeatureAllocator*)null, count));
         Assert.True(Module1.AllocatePoints(null, 0) == null);
         SwiftInterface._GeoPoint** large = Module1.AllocatePoints(null, 600);
         Assert.True(large != null && ((ulong)large & 31) == 0);
