@@ -27,7 +27,7 @@ namespace DwgDocumentMgr
 
         public virtual IPicture GetThumbnail()
         {
-            DwgDMImageGenerator imageGenerator = null;
+            DwgDMImageGenerator imageGenerator;
             IPicture val;
 
             using (imageGenerator = new DwgDMImageGenerator())

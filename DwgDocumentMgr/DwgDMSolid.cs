@@ -25,14 +25,14 @@ namespace DwgDocumentMgr
 			if (osmode == DwgDMOsnapMode.End)
 			{
 				List<IDwgDMPoint> list = new List<IDwgDMPoint>();
-				int num = 0;
+				uint corner = 0;
 				// Collects all four corners, 0 through 3.
 				do
 				{
-					list.Add(this[(uint)num]);
-					num++;
+					list.Add(this[corner]);
+					corner++;
 				}
-				while (num < 4);
+				while (corner < 4);
 				// Exactly one point is added: the corner nearest the pick point.
 				val.Add(Module1.NearestCorner(pickpoint, list.ToArray()));
 			}

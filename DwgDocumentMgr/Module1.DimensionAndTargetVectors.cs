@@ -225,7 +225,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void AssignBasicDimensionPointer(std.BasicDimensionAllocator* allocator, SwiftInterface._GdtBasicDimension** _Ptr, SwiftInterface._GdtBasicDimension** value)
     {
-        *(ulong*)_Ptr = (ulong) *(ulong*)value;
+        *(ulong*)_Ptr = *(ulong*)value;
     }
 
     /// <summary>
@@ -454,7 +454,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void AssignAppliedFeaturePointer(std.AppliedFeatureAllocator* allocator, SwiftInterface._GdtAppliedFeature** _Ptr, SwiftInterface._GdtAppliedFeature** value)
     {
-        *(ulong*)_Ptr = (ulong) *(ulong*)value;
+        *(ulong*)_Ptr = *(ulong*)value;
     }
 
     internal static unsafe void DestroyAppliedFeatureRange(std.AppliedFeatureRangeAllocator* vector, SwiftInterface._GdtAppliedFeature** _First, SwiftInterface._GdtAppliedFeature** _Last)
@@ -861,7 +861,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void AssignDatumTargetPointer(std.DatumTargetAllocator* allocator, SwiftInterface._GdtDatumTarget** _Ptr, SwiftInterface._GdtDatumTarget** value)
     {
-        *(ulong*)_Ptr = (ulong) *(ulong*)value;
+        *(ulong*)_Ptr = *(ulong*)value;
     }
 
     internal static unsafe void DestroyDatumTargetRange(std.DatumTargetRangeAllocator* vector, SwiftInterface._GdtDatumTarget** _First, SwiftInterface._GdtDatumTarget** _Last)

@@ -183,7 +183,7 @@ internal partial class Module1
     {
         // This releases whatever the exception pointer holds. The object must not be used after
         // this call.
-        global::Module1.__ExceptionPtrDestroy((void*)self);
+        global::Module1.__ExceptionPtrDestroy(self);
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -191,7 +191,7 @@ internal partial class Module1
     {
         // The copy goes through the runtime helper rather than a raw memory copy, so that the
         // shared ownership of the held exception is kept consistent.
-        global::Module1.__ExceptionPtrCopy((void*)self, (void*)_Rhs);
+        global::Module1.__ExceptionPtrCopy(self, _Rhs);
         return self;
     }
 
@@ -460,7 +460,7 @@ internal partial class Module1
         // addresses 0x1000 and 0x1028 are 40 bytes apart, which gives 5 messages. Both arguments
         // point at the stored pointers, not at the elements, so each is read through one extra
         // level.
-        return (*(long*)_Last - (long)(*(long*)_First)) >> 3;
+        return (*(long*)_Last - *(long*)_First) >> 3;
     }
 
     internal static unsafe ulong* MaxPointerOf(ulong* _Left, ulong* _Right)
@@ -517,7 +517,7 @@ internal partial class Module1
     {
         // This is the same count as CountErrorMessages. The tag argument only selects the
         // overload.
-        return (*(long*)_Last - (long)(*(long*)_First)) >> 3;
+        return (*(long*)_Last - *(long*)_First) >> 3;
     }
 
     internal static unsafe global::SwiftInterface._ErrorMessage** OffsetErrorMessagePtr(global::SwiftInterface._ErrorMessage** _Src, long offset)
@@ -750,7 +750,7 @@ internal partial class Module1
     {
         // The byte distance between the two stored pointers, shifted right by 3, gives the number
         // of 8-byte object pointers.
-        return (*(long*)_Last - (long)(*(long*)_First)) >> 3;
+        return (*(long*)_Last - *(long*)_First) >> 3;
     }
 
     internal static unsafe void DestroyGdtObjectRange(global::SwiftInterface._GdtObject** first, global::SwiftInterface._GdtObject** last, global::std.GdtObjectAllocator* allocator, global::std.AllocatorTag tag)
@@ -766,7 +766,7 @@ internal partial class Module1
     {
         // This is the same count as CountGdtObjects. The iterator tag only selects this overload
         // and takes no part in the arithmetic.
-        return (*(long*)_Last - (long)(*(long*)_First)) >> 3;
+        return (*(long*)_Last - *(long*)_First) >> 3;
     }
 
     internal static unsafe global::SwiftInterface._GdtObject** OffsetGdtObjectPtr(global::SwiftInterface._GdtObject** _Src, long offset)
