@@ -20,13 +20,13 @@ internal partial class Module1
             // A normal handle keeps gdtAnno from being collected even though no managed reference
             // travels with the native wrapper. The handle is allocated before the type dispatch
             // and freed again on the paths that return null.
-            void* ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(gdtAnno)).ToPointer();
+            void* handle = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(gdtAnno)).ToPointer();
             // The is tests run in sequence and the first match wins. If a listed type derives from
             // another listed type, its branch must come before the base type's branch, or it would
             // get the base type's wrapper. A new annotation type must be placed with that in mind.
             if (gdtAnno is GdtCircularity)
             {
-                _GdtCircularity* ptr2 = (_GdtCircularity*)AllocateBytes(16uL);
+                _GdtCircularity* memory = (_GdtCircularity*)AllocateBytes(16uL);
                 // The flag is set only after the constructor returns. If the constructor throws,
                 // the flag is still false and the finally block releases the raw block before the
                 // exception propagates, so a failed construction never leaves a half-built object
@@ -35,9 +35,9 @@ internal partial class Module1
                 bool constructed = false;
                 try
                 {
-                    if (ptr2 != null)
+                    if (memory != null)
                     {
-                        result = (_GdtAnnotation*)ConstructGdtCircularity(ptr2, ptr);
+                        result = (_GdtAnnotation*)ConstructGdtCircularity(memory, handle);
                     }
                     else
                     {
@@ -55,19 +55,19 @@ internal partial class Module1
                         // The size given to delete must match the size given to AllocateBytes for
                         // the same block. Every annotation wrapper here uses 16 bytes, and
                         // changing one without the other corrupts the heap.
-                        delete((void*)ptr2, 16uL);
+                        delete(memory, 16uL);
                     }
                 }
             }
             else if (gdtAnno is GdtCylindricity)
             {
-                _GdtCylindricity* ptr3 = (_GdtCylindricity*)AllocateBytes(16uL);
+                _GdtCylindricity* memory = (_GdtCylindricity*)AllocateBytes(16uL);
                 bool constructed = false;
                 try
                 {
-                    if (ptr3 != null)
+                    if (memory != null)
                     {
-                        result = (_GdtAnnotation*)ConstructGdtCylindricity(ptr3, ptr);
+                        result = (_GdtAnnotation*)ConstructGdtCylindricity(memory, handle);
                     }
                     else
                     {
@@ -79,19 +79,19 @@ internal partial class Module1
                 {
                     if (!constructed)
                     {
-                        delete((void*)ptr3, 16uL);
+                        delete(memory, 16uL);
                     }
                 }
             }
             else if (gdtAnno is GdtFlatness)
             {
-                _GdtFlatness* ptr4 = (_GdtFlatness*)AllocateBytes(16uL);
+                _GdtFlatness* memory = (_GdtFlatness*)AllocateBytes(16uL);
                 bool constructed = false;
                 try
                 {
-                    if (ptr4 != null)
+                    if (memory != null)
                     {
-                        result = (_GdtAnnotation*)ConstructGdtFlatness(ptr4, ptr);
+                        result = (_GdtAnnotation*)ConstructGdtFlatness(memory, handle);
                     }
                     else
                     {
@@ -103,19 +103,19 @@ internal partial class Module1
                 {
                     if (!constructed)
                     {
-                        delete((void*)ptr4, 16uL);
+                        delete(memory, 16uL);
                     }
                 }
             }
             else if (gdtAnno is GdtStraightness)
             {
-                _GdtStraightness* ptr5 = (_GdtStraightness*)AllocateBytes(16uL);
+                _GdtStraightness* memory = (_GdtStraightness*)AllocateBytes(16uL);
                 bool constructed = false;
                 try
                 {
-                    if (ptr5 != null)
+                    if (memory != null)
                     {
-                        result = (_GdtAnnotation*)ConstructGdtStraightness(ptr5, ptr);
+                        result = (_GdtAnnotation*)ConstructGdtStraightness(memory, handle);
                     }
                     else
                     {
@@ -127,7 +127,7 @@ internal partial class Module1
                 {
                     if (!constructed)
                     {
-                        delete((void*)ptr5, 16uL);
+                        delete(memory, 16uL);
                     }
                 }
             }
@@ -140,13 +140,13 @@ internal partial class Module1
                 {
                     if (gdtAnno is GdtAngularity)
                     {
-                        _GdtAngularity* ptr6 = (_GdtAngularity*)AllocateBytes(16uL);
+                        _GdtAngularity* memory = (_GdtAngularity*)AllocateBytes(16uL);
                         bool constructed = false;
                         try
                         {
-                            if (ptr6 != null)
+                            if (memory != null)
                             {
-                                result = (_GdtAnnotation*)ConstructGdtAngularity(ptr6, ptr);
+                                result = (_GdtAnnotation*)ConstructGdtAngularity(memory, handle);
                             }
                             else
                             {
@@ -158,19 +158,19 @@ internal partial class Module1
                         {
                             if (!constructed)
                             {
-                                delete((void*)ptr6, 16uL);
+                                delete(memory, 16uL);
                             }
                         }
                     }
                     else if (gdtAnno is GdtParallelism)
                     {
-                        _GdtParallelism* ptr7 = (_GdtParallelism*)AllocateBytes(16uL);
+                        _GdtParallelism* memory = (_GdtParallelism*)AllocateBytes(16uL);
                         bool constructed = false;
                         try
                         {
-                            if (ptr7 != null)
+                            if (memory != null)
                             {
-                                result = (_GdtAnnotation*)ConstructGdtParallelism(ptr7, ptr);
+                                result = (_GdtAnnotation*)ConstructGdtParallelism(memory, handle);
                             }
                             else
                             {
@@ -182,19 +182,19 @@ internal partial class Module1
                         {
                             if (!constructed)
                             {
-                                delete((void*)ptr7, 16uL);
+                                delete(memory, 16uL);
                             }
                         }
                     }
                     else if (gdtAnno is GdtPerpendicularity)
                     {
-                        _GdtPerpendicularity* ptr8 = (_GdtPerpendicularity*)AllocateBytes(16uL);
+                        _GdtPerpendicularity* memory = (_GdtPerpendicularity*)AllocateBytes(16uL);
                         bool constructed = false;
                         try
                         {
-                            if (ptr8 != null)
+                            if (memory != null)
                             {
-                                result = (_GdtAnnotation*)ConstructGdtPerpendicularity(ptr8, ptr);
+                                result = (_GdtAnnotation*)ConstructGdtPerpendicularity(memory, handle);
                             }
                             else
                             {
@@ -206,7 +206,7 @@ internal partial class Module1
                         {
                             if (!constructed)
                             {
-                                delete((void*)ptr8, 16uL);
+                                delete(memory, 16uL);
                             }
                         }
                     }
@@ -221,13 +221,13 @@ internal partial class Module1
                 {
                     if (gdtAnno is GdtLineProfile)
                     {
-                        _GdtLineProfile* ptr9 = (_GdtLineProfile*)AllocateBytes(16uL);
+                        _GdtLineProfile* memory = (_GdtLineProfile*)AllocateBytes(16uL);
                         bool constructed = false;
                         try
                         {
-                            if (ptr9 != null)
+                            if (memory != null)
                             {
-                                result = (_GdtAnnotation*)ConstructGdtLineProfile(ptr9, ptr);
+                                result = (_GdtAnnotation*)ConstructGdtLineProfile(memory, handle);
                             }
                             else
                             {
@@ -239,19 +239,19 @@ internal partial class Module1
                         {
                             if (!constructed)
                             {
-                                delete((void*)ptr9, 16uL);
+                                delete(memory, 16uL);
                             }
                         }
                     }
                     else if (gdtAnno is GdtCompositeLineProfile)
                     {
-                        _GdtCompositeLineProfile* ptr10 = (_GdtCompositeLineProfile*)AllocateBytes(16uL);
+                        _GdtCompositeLineProfile* memory = (_GdtCompositeLineProfile*)AllocateBytes(16uL);
                         bool constructed = false;
                         try
                         {
-                            if (ptr10 != null)
+                            if (memory != null)
                             {
-                                result = (_GdtAnnotation*)ConstructGdtCompositeLineProfile(ptr10, ptr);
+                                result = (_GdtAnnotation*)ConstructGdtCompositeLineProfile(memory, handle);
                             }
                             else
                             {
@@ -263,19 +263,19 @@ internal partial class Module1
                         {
                             if (!constructed)
                             {
-                                delete((void*)ptr10, 16uL);
+                                delete(memory, 16uL);
                             }
                         }
                     }
                     else if (gdtAnno is GdtSurfaceProfile)
                     {
-                        _GdtSurfaceProfile* ptr11 = (_GdtSurfaceProfile*)AllocateBytes(16uL);
+                        _GdtSurfaceProfile* memory = (_GdtSurfaceProfile*)AllocateBytes(16uL);
                         bool constructed = false;
                         try
                         {
-                            if (ptr11 != null)
+                            if (memory != null)
                             {
-                                result = (_GdtAnnotation*)ConstructGdtSurfaceProfile(ptr11, ptr);
+                                result = (_GdtAnnotation*)ConstructGdtSurfaceProfile(memory, handle);
                             }
                             else
                             {
@@ -287,19 +287,19 @@ internal partial class Module1
                         {
                             if (!constructed)
                             {
-                                delete((void*)ptr11, 16uL);
+                                delete(memory, 16uL);
                             }
                         }
                     }
                     else if (gdtAnno is GdtCompositeSurfaceProfile)
                     {
-                        _GdtCompositeSurfaceProfile* ptr12 = (_GdtCompositeSurfaceProfile*)AllocateBytes(16uL);
+                        _GdtCompositeSurfaceProfile* memory = (_GdtCompositeSurfaceProfile*)AllocateBytes(16uL);
                         bool constructed = false;
                         try
                         {
-                            if (ptr12 != null)
+                            if (memory != null)
                             {
-                                result = (_GdtAnnotation*)ConstructGdtCompositeSurfaceProfile(ptr12, ptr);
+                                result = (_GdtAnnotation*)ConstructGdtCompositeSurfaceProfile(memory, handle);
                             }
                             else
                             {
@@ -311,7 +311,7 @@ internal partial class Module1
                         {
                             if (!constructed)
                             {
-                                delete((void*)ptr12, 16uL);
+                                delete(memory, 16uL);
                             }
                         }
                     }
@@ -324,13 +324,13 @@ internal partial class Module1
                 }
                 else if (gdtAnno is GdtPosition)
                 {
-                    _GdtPosition* ptr13 = (_GdtPosition*)AllocateBytes(16uL);
+                    _GdtPosition* memory = (_GdtPosition*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr13 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtPosition(ptr13, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtPosition(memory, handle);
                         }
                         else
                         {
@@ -342,19 +342,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr13, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtCompositePosition)
                 {
-                    _GdtCompositePosition* ptr14 = (_GdtCompositePosition*)AllocateBytes(16uL);
+                    _GdtCompositePosition* memory = (_GdtCompositePosition*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr14 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtCompositePosition(ptr14, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtCompositePosition(memory, handle);
                         }
                         else
                         {
@@ -366,19 +366,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr14, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtConcentricity)
                 {
-                    _GdtConcentricity* ptr15 = (_GdtConcentricity*)AllocateBytes(16uL);
+                    _GdtConcentricity* memory = (_GdtConcentricity*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr15 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtConcentricity(ptr15, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtConcentricity(memory, handle);
                         }
                         else
                         {
@@ -390,19 +390,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr15, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtSymmetry)
                 {
-                    _GdtSymmetry* ptr16 = (_GdtSymmetry*)AllocateBytes(16uL);
+                    _GdtSymmetry* memory = (_GdtSymmetry*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr16 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtSymmetry(ptr16, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtSymmetry(memory, handle);
                         }
                         else
                         {
@@ -414,19 +414,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr16, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtCircularRunout)
                 {
-                    _GdtCircularRunout* ptr17 = (_GdtCircularRunout*)AllocateBytes(16uL);
+                    _GdtCircularRunout* memory = (_GdtCircularRunout*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr17 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtCircularRunout(ptr17, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtCircularRunout(memory, handle);
                         }
                         else
                         {
@@ -438,19 +438,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr17, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtTotalRunout)
                 {
-                    _GdtTotalRunout* ptr18 = (_GdtTotalRunout*)AllocateBytes(16uL);
+                    _GdtTotalRunout* memory = (_GdtTotalRunout*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr18 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtTotalRunout(ptr18, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtTotalRunout(memory, handle);
                         }
                         else
                         {
@@ -462,7 +462,7 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr18, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
@@ -473,13 +473,13 @@ internal partial class Module1
             }
             else if (gdtAnno is GdtDatum)
             {
-                _GdtDatum* ptr19 = (_GdtDatum*)AllocateBytes(16uL);
+                _GdtDatum* memory = (_GdtDatum*)AllocateBytes(16uL);
                 bool constructed = false;
                 try
                 {
-                    if (ptr19 != null)
+                    if (memory != null)
                     {
-                        result = (_GdtAnnotation*)ConstructGdtDatum(ptr19, ptr);
+                        result = (_GdtAnnotation*)ConstructGdtDatum(memory, handle);
                     }
                     else
                     {
@@ -491,7 +491,7 @@ internal partial class Module1
                 {
                     if (!constructed)
                     {
-                        delete((void*)ptr19, 16uL);
+                        delete(memory, 16uL);
                     }
                 }
             }
@@ -499,13 +499,13 @@ internal partial class Module1
             {
                 if (gdtAnno is GdtAngleBetween)
                 {
-                    _GdtAngleBetween* ptr20 = (_GdtAngleBetween*)AllocateBytes(16uL);
+                    _GdtAngleBetween* memory = (_GdtAngleBetween*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr20 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtAngleBetween(ptr20, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtAngleBetween(memory, handle);
                         }
                         else
                         {
@@ -517,19 +517,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr20, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtChamferDimension)
                 {
-                    _GdtChamferDimension* ptr21 = (_GdtChamferDimension*)AllocateBytes(16uL);
+                    _GdtChamferDimension* memory = (_GdtChamferDimension*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr21 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtChamferDimension(ptr21, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtChamferDimension(memory, handle);
                         }
                         else
                         {
@@ -541,19 +541,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr21, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtConeAngle)
                 {
-                    _GdtConeAngle* ptr22 = (_GdtConeAngle*)AllocateBytes(16uL);
+                    _GdtConeAngle* memory = (_GdtConeAngle*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr22 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtConeAngle(ptr22, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtConeAngle(memory, handle);
                         }
                         else
                         {
@@ -565,19 +565,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr22, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtCounterSinkAngle)
                 {
-                    _GdtCounterSinkAngle* ptr23 = (_GdtCounterSinkAngle*)AllocateBytes(16uL);
+                    _GdtCounterSinkAngle* memory = (_GdtCounterSinkAngle*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr23 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtCounterSinkAngle(ptr23, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtCounterSinkAngle(memory, handle);
                         }
                         else
                         {
@@ -589,19 +589,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr23, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtCounterBore)
                 {
-                    _GdtCounterBore* ptr24 = (_GdtCounterBore*)AllocateBytes(16uL);
+                    _GdtCounterBore* memory = (_GdtCounterBore*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr24 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtCounterBore(ptr24, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtCounterBore(memory, handle);
                         }
                         else
                         {
@@ -613,19 +613,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr24, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtCounterSinkDiameter)
                 {
-                    _GdtCounterSinkDiameter* ptr25 = (_GdtCounterSinkDiameter*)AllocateBytes(16uL);
+                    _GdtCounterSinkDiameter* memory = (_GdtCounterSinkDiameter*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr25 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtCounterSinkDiameter(ptr25, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtCounterSinkDiameter(memory, handle);
                         }
                         else
                         {
@@ -637,19 +637,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr25, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtDepth)
                 {
-                    _GdtDepth* ptr26 = (_GdtDepth*)AllocateBytes(16uL);
+                    _GdtDepth* memory = (_GdtDepth*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr26 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtDepth(ptr26, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtDepth(memory, handle);
                         }
                         else
                         {
@@ -661,19 +661,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr26, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtDiameter)
                 {
-                    _GdtDiameter* ptr27 = (_GdtDiameter*)AllocateBytes(16uL);
+                    _GdtDiameter* memory = (_GdtDiameter*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr27 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtDiameter(ptr27, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtDiameter(memory, handle);
                         }
                         else
                         {
@@ -685,19 +685,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr27, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtLength)
                 {
-                    _GdtLength* ptr28 = (_GdtLength*)AllocateBytes(16uL);
+                    _GdtLength* memory = (_GdtLength*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr28 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtLength(ptr28, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtLength(memory, handle);
                         }
                         else
                         {
@@ -709,19 +709,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr28, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtRadius)
                 {
-                    _GdtRadius* ptr29 = (_GdtRadius*)AllocateBytes(16uL);
+                    _GdtRadius* memory = (_GdtRadius*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr29 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtRadius(ptr29, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtRadius(memory, handle);
                         }
                         else
                         {
@@ -733,19 +733,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr29, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtWidth)
                 {
-                    _GdtWidth* ptr30 = (_GdtWidth*)AllocateBytes(16uL);
+                    _GdtWidth* memory = (_GdtWidth*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr30 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtWidth(ptr30, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtWidth(memory, handle);
                         }
                         else
                         {
@@ -757,19 +757,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr30, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtDistanceBetween)
                 {
-                    _GdtDistanceBetween* ptr31 = (_GdtDistanceBetween*)AllocateBytes(16uL);
+                    _GdtDistanceBetween* memory = (_GdtDistanceBetween*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr31 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtDistanceBetween(ptr31, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtDistanceBetween(memory, handle);
                         }
                         else
                         {
@@ -781,19 +781,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr31, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtCompositeDistanceBetween)
                 {
-                    _GdtCompositeDistanceBetween* ptr32 = (_GdtCompositeDistanceBetween*)AllocateBytes(16uL);
+                    _GdtCompositeDistanceBetween* memory = (_GdtCompositeDistanceBetween*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr32 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtCompositeDistanceBetween(ptr32, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtCompositeDistanceBetween(memory, handle);
                         }
                         else
                         {
@@ -805,19 +805,19 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr32, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
                 else if (gdtAnno is GdtPatternAngleBetween)
                 {
-                    _GdtPatternAngleBetween* ptr33 = (_GdtPatternAngleBetween*)AllocateBytes(16uL);
+                    _GdtPatternAngleBetween* memory = (_GdtPatternAngleBetween*)AllocateBytes(16uL);
                     bool constructed = false;
                     try
                     {
-                        if (ptr33 != null)
+                        if (memory != null)
                         {
-                            result = (_GdtAnnotation*)ConstructGdtPatternAngleBetween(ptr33, ptr);
+                            result = (_GdtAnnotation*)ConstructGdtPatternAngleBetween(memory, handle);
                         }
                         else
                         {
@@ -829,7 +829,7 @@ internal partial class Module1
                     {
                         if (!constructed)
                         {
-                            delete((void*)ptr33, 16uL);
+                            delete(memory, 16uL);
                         }
                     }
                 }
@@ -840,13 +840,13 @@ internal partial class Module1
             }
             else if (gdtAnno is GdtSurfaceFinish)
             {
-                _GdtSurfaceFinish* ptr34 = (_GdtSurfaceFinish*)AllocateBytes(16uL);
+                _GdtSurfaceFinish* memory = (_GdtSurfaceFinish*)AllocateBytes(16uL);
                 bool constructed = false;
                 try
                 {
-                    if (ptr34 != null)
+                    if (memory != null)
                     {
-                        result = (_GdtAnnotation*)ConstructGdtSurfaceFinish(ptr34, ptr);
+                        result = (_GdtAnnotation*)ConstructGdtSurfaceFinish(memory, handle);
                     }
                     else
                     {
@@ -858,19 +858,19 @@ internal partial class Module1
                 {
                     if (!constructed)
                     {
-                        delete((void*)ptr34, 16uL);
+                        delete(memory, 16uL);
                     }
                 }
             }
             else if (gdtAnno is GdtTangency)
             {
-                _GdtTangency* ptr35 = (_GdtTangency*)AllocateBytes(16uL);
+                _GdtTangency* memory = (_GdtTangency*)AllocateBytes(16uL);
                 bool constructed = false;
                 try
                 {
-                    if (ptr35 != null)
+                    if (memory != null)
                     {
-                        result = (_GdtAnnotation*)ConstructGdtTangency(ptr35, ptr);
+                        result = (_GdtAnnotation*)ConstructGdtTangency(memory, handle);
                     }
                     else
                     {
@@ -882,7 +882,7 @@ internal partial class Module1
                 {
                     if (!constructed)
                     {
-                        delete((void*)ptr35, 16uL);
+                        delete(memory, 16uL);
                     }
                 }
             }
@@ -892,7 +892,7 @@ internal partial class Module1
             }
             // No wrapper holds the handle when the result is null, so it is freed here.
             if (result == null)
-                System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)ptr).Free();
+                System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)handle).Free();
         }
         else
         {
@@ -910,19 +910,19 @@ internal partial class Module1
         _TaAssemblyObject* result;
         if (taObj != null)
         {
-            // As in ToNativeGdtAnnotation, the pointer is a GCHandle value that keeps taObj
+            // As in ToNativeGdtAnnotation, handle holds a GCHandle value that keeps taObj
             // reachable, not the address of the object. The handle is created before the type
             // test and freed again when taObj is neither a part nor a subassembly.
-            void* ptr = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(taObj)).ToPointer();
+            void* handle = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(taObj)).ToPointer();
             if (taObj is TaPart)
             {
-                _TaPart* ptr2 = (_TaPart*)AllocateBytes(16uL);
+                _TaPart* memory = (_TaPart*)AllocateBytes(16uL);
                 bool constructed = false;
                 try
                 {
-                    if (ptr2 != null)
+                    if (memory != null)
                     {
-                        result = (_TaAssemblyObject*)ConstructTaPart(ptr2, ptr);
+                        result = (_TaAssemblyObject*)ConstructTaPart(memory, handle);
                     }
                     else
                     {
@@ -934,7 +934,7 @@ internal partial class Module1
                 {
                     if (!constructed)
                     {
-                        delete((void*)ptr2, 16uL);
+                        delete(memory, 16uL);
                     }
                 }
             }
@@ -942,13 +942,13 @@ internal partial class Module1
             {
                 // Subassembly wrappers are 24 bytes, while parts and annotations use 16. The
                 // delete in the matching finally block must use the same 24.
-                _TaSubAssembly* ptr3 = (_TaSubAssembly*)AllocateBytes(24uL);
+                _TaSubAssembly* memory = (_TaSubAssembly*)AllocateBytes(24uL);
                 bool constructed = false;
                 try
                 {
-                    if (ptr3 != null)
+                    if (memory != null)
                     {
-                        result = (_TaAssemblyObject*)ConstructTaSubAssembly(ptr3, ptr);
+                        result = (_TaAssemblyObject*)ConstructTaSubAssembly(memory, handle);
                     }
                     else
                     {
@@ -961,7 +961,7 @@ internal partial class Module1
                     if (!constructed)
                     {
                         // Must match the 24 bytes allocated above, not the 16 used for parts.
-                        delete((void*)ptr3, 24uL);
+                        delete(memory, 24uL);
                     }
                 }
             }
@@ -971,7 +971,7 @@ internal partial class Module1
             }
             // No wrapper holds the handle when the result is null, so it is freed here.
             if (result == null)
-                System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)ptr).Free();
+                System.Runtime.InteropServices.GCHandle.FromIntPtr((System.IntPtr)handle).Free();
         }
         else
         {
