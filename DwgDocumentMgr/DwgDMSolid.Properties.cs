@@ -10,10 +10,10 @@ namespace DwgDocumentMgr
 		/// The four corners, indexes 0 through 3; any other index throws IndexOutOfRangeException.
 		/// </summary>
 		[IndexerName("Point")]
-		public virtual IDwgDMPoint this[uint A_0]
+		public virtual IDwgDMPoint this[uint index]
 		{
-			get { return this.corners[A_0]; }
-			set { this.corners[A_0] = value; }
+			get { return this.corners[index]; }
+			set { this.corners[index] = value; }
 		}
 	}
 }

@@ -32,9 +32,9 @@ namespace DwgDocumentMgr
 		/// Adds a record of the table's kind whose name the table does not hold yet; false for any
 		/// other record.
 		/// </summary>
-		public virtual bool Add(IDwgDMSymbolTableRecord A_0)
+		public virtual bool Add(IDwgDMSymbolTableRecord newRecord)
 		{
-			T record = A_0 as T;
+			T record = newRecord as T;
 			if (record == null || !this.IsOfKind(record) || this.Find(record.Name) != null)
 				return false;
 			this.records.Add(record);
