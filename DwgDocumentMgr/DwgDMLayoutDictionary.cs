@@ -41,8 +41,7 @@ namespace DwgDocumentMgr
 						{
 							return dwgDMLayout;
 						}
-						string text = "Model";
-						if (dwgDMLayout.Name == text)
+						if (dwgDMLayout.Name == "Model")
 						{
 							return dwgDMLayout;
 						}
